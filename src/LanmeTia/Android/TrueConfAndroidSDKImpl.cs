@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 
 using Com.VC.Data.Enums;
+using TrueConfSDK = Com.Dalnotix.Sdk.DalnoTixSDK;
 
 namespace LanmeTia.Android
 {
@@ -221,7 +222,7 @@ namespace LanmeTia.Android
             }
             if (this != null)
             {
-                TrueConfSDK.Instance.RemoveTrueconfListener(this);
+                TrueConfSDK.Instance.RemoveDalnotixListener(this);
             }
             else
             {
@@ -234,13 +235,13 @@ namespace LanmeTia.Android
         public void Start()
         {
             TrueConfSDK.Instance.Start(true);
-            TrueConfSDK.Instance.AddTrueconfListener(this);
+            TrueConfSDK.Instance.AddDalnotixListener(this);
         }
 
         public void Start(string serverList)
         {
             TrueConfSDK.Instance.Start(serverList, true);
-            TrueConfSDK.Instance.AddTrueconfListener(this);
+            TrueConfSDK.Instance.AddDalnotixListener(this);
         }
 
         public void OnAccept(string p0, string p1)
