@@ -143,11 +143,11 @@ namespace Android.Views
 		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		[Register (".ctor", "(II)V", "")]
-		public unsafe KeyEvent (KeyEventActions action, Keycode code) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe KeyEvent (KeyEventActions action, Keycode keyCode) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			var args = stackalloc JniArgumentValue [2];
 			args [0] = new JniArgumentValue ((int) action);
-			args [1] = new JniArgumentValue ((int) code);
+			args [1] = new JniArgumentValue ((int) keyCode);
 			SetHandle (_members.InstanceMethods.StartCreateInstance ("(II)V", GetType (), args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 

@@ -5,8 +5,9 @@
 //   valueOf (java/lang/Enum gives name, ordinal, toString, equals, hashCode, compareTo);
 // - a constructor stores its arguments under the binding constructor's parameter names, and
 //   getX/isX/hasX/x() and setX read and write them (a plain data class);
-// - an instance field is stored and read back; a static String constant that was never set reads
-//   as "<class>.<NAME>", since its real text can't be known.
+// - an instance field is stored and read back; a static field the binding declares as a constant
+//   reads as that value; any other static String that was never set reads as "<class>.<NAME>",
+//   since its real text can't be known.
 // Anything else has no Java code here and throws NoSuchMethodError.
 using System;
 using System.Collections.Generic;
@@ -282,7 +283,8 @@ namespace JavaHost
 					.FirstOrDefault (f => f.GetCustomAttribute<RegisterAttribute> ()?.Name == name);
 				if (prop == null && field == null)
 					continue;
-				value = descriptor == "Ljava/lang/String;" ? Jvm.String (c.DottedName + "." + name) : Jvm.Default (descriptor);
+				var known = field != null && field.IsLiteral ? field.GetRawConstantValue () : null;
+				value = known is string text ? Jvm.String (text) : known ?? (descriptor == "Ljava/lang/String;" ? Jvm.String (c.DottedName + "." + name) : Jvm.Default (descriptor));
 				c.StaticFields [name] = value;
 				return true;
 			}
