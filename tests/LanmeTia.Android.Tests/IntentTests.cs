@@ -126,6 +126,22 @@ namespace LanmeTia.Android.Tests
 		}
 
 		[Fact]
+		public void PeersAreWrappedAndComparedAsOnAndroid ()
+		{
+			var ev = new EventMissedCallUpdated ("judy", false);
+			var handle = JNIEnv.NewLocalRef (ev.Handle);
+			Assert.Same (ev, Java.Lang.Object.GetObject<EventMissedCallUpdated> (handle, JniHandleOwnership.DoNotTransfer));
+			Assert.Equal ("com.vc.intent.EventMissedCallUpdated", ev.Class.Name);
+			Assert.StartsWith ("com.vc.intent.EventMissedCallUpdated@", ev.ToString ());
+			ev.Dispose ();
+			var again = Java.Lang.Object.GetObject<EventMissedCallUpdated> (handle, JniHandleOwnership.TransferLocalRef);
+			Assert.NotSame (ev, again);
+			Assert.Equal ("judy", again.MissedCallFrom ());
+			Assert.True (again.Equals (Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.NewLocalRef (again.Handle), JniHandleOwnership.TransferLocalRef)));
+			Assert.False (again.Equals (new EventMissedCallUpdated ("judy", false)));
+		}
+
+		[Fact]
 		public void AJavaMemberWithNoStandInFailsLoudly ()
 		{
 			var java = Jvm.Resolve (new EventCheckInet ().Handle);
