@@ -1,7 +1,8 @@
 // Stand-in for Android.OS's HIDL surface (IHwBinder with IDeathRecipient, IHwInterface, HwBinder,
-// HwParcel, HwBlob): bound types with the real API's shapes and the members the project calls.
+// HwParcel with WriteBuffer/ReadBuffer, HwBlob, RemoteException): bound types with the real API's
+// shapes and the members the project calls.
 // Their Java side (parcels, the hwservicemanager registry, transactions) is the stand-in's
-// JavaHost code for the android/os classes.
+// JavaHost code for the android/os classes (JavaHost/StandIns.Hidl.cs).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -193,6 +194,28 @@ namespace Android.OS
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		[Register ("writeBuffer", "(Landroid/os/HwBlob;)V", "")]
+		public unsafe void WriteBuffer (HwBlob blob)
+		{
+			var args = stackalloc JniArgumentValue [1];
+			args [0] = new JniArgumentValue (blob == null ? IntPtr.Zero : blob.Handle);
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("writeBuffer.(Landroid/os/HwBlob;)V", this, args);
+		}
+
+		[Register ("readBuffer", "(J)Landroid/os/HwBlob;", "")]
+		public unsafe HwBlob ReadBuffer (long expectedSize)
+		{
+			var args = stackalloc JniArgumentValue [1];
+			args [0] = new JniArgumentValue (expectedSize);
+			return GetObject<HwBlob> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("readBuffer.(J)Landroid/os/HwBlob;", this, args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	/// Thrown by a HIDL call whose transaction failed (android.os.RemoteException).
+	public class RemoteException : Java.Lang.Exception
+	{
+		public RemoteException (string message) : base (message) { }
 	}
 
 	[Register ("android/os/HwBlob", DoNotGenerateAcw = true)]

@@ -70,6 +70,7 @@ namespace JavaHost
 
 		public static Type ResolveType (string assemblyQualified)
 		{
+			assemblyQualified = assemblyQualified.Replace ('/', '+');
 			var t = Type.GetType (assemblyQualified);
 			if (t != null)
 				return t;
