@@ -158,7 +158,7 @@ namespace LanmeTia.Android.Tests
 
 		[Theory]
 		[InlineData ("h.test", "True h.test 4307", "h.test:4307")]
-		[InlineData ("10.0.0.1:1", "True 10.0.0.1 1", "10.0.0.1:1")]
+		[InlineData ("127.0.0.2:1", "True 127.0.0.2 1", "127.0.0.2:1")]
 		[InlineData (" ;bad host:1; h2:70000;:5;h3:x; h4 ", "True h4 4307", "h4:4307")]
 		[InlineData ("h5:0", "False h5:0 0", "")]
 		[InlineData ("", "False  0", "")]
