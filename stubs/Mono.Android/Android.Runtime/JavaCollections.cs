@@ -63,8 +63,6 @@ namespace Android.Runtime
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public JavaList () : base (Jvm.NewRef (Jvm.NewList (null)), JniHandleOwnership.TransferLocalRef) { }
-
 		internal List<object> Items => Jvm.ListOf (Jvm.Resolve (Handle));
 
 		internal virtual Type ElementType => typeof (object);
@@ -136,8 +134,6 @@ namespace Android.Runtime
 	public class JavaList<T> : JavaList, IList<T>
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public JavaList () { }
 
 		internal override Type ElementType => typeof (T);
 

@@ -93,8 +93,6 @@ namespace Android.Runtime
 			return s;
 		}
 
-		public static IntPtr FindClass (string classname) => Jvm.NewRef (Jvm.FindClass (classname.Replace ('.', '/')).ClassObject);
-
 		public static IntPtr NewGlobalRef (IntPtr jobject) => Jvm.NewRef (Jvm.Resolve (jobject));
 		public static IntPtr NewLocalRef (IntPtr jobject) => Jvm.NewRef (Jvm.Resolve (jobject));
 		public static void DeleteLocalRef (IntPtr jobject) => Jvm.DeleteRef (jobject);

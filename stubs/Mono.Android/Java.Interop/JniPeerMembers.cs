@@ -148,7 +148,6 @@ namespace Java.Interop
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Virtual (encodedMember, self, parameters);
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Virtual (encodedMember, self, parameters);
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) Virtual (encodedMember, self, parameters);
-		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) Virtual (encodedMember, self, parameters);
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniPeerMembers.Local (Virtual (encodedMember, self, parameters));
 
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Abstract (encodedMember, self, parameters);
@@ -202,8 +201,6 @@ namespace Java.Interop
 		}
 
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
-		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Call (encodedMember, parameters);
-		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Call (encodedMember, parameters);
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => JniPeerMembers.Local (Call (encodedMember, parameters));
 	}
 
@@ -222,11 +219,9 @@ namespace Java.Interop
 		void Set (string encodedMember, object value) => Jvm.SetStaticField (members.Class, Jvm.SplitKey (encodedMember).name, value);
 
 		public bool GetBooleanValue (string encodedMember) => (bool) Get (encodedMember);
-		public int GetInt32Value (string encodedMember) => (int) Get (encodedMember);
 		public JniObjectReference GetObjectValue (string encodedMember) => JniPeerMembers.Local (Get (encodedMember));
 
 		public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);
-		public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
 		public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, Jvm.Resolve (value.Handle));
 	}
 

@@ -35,13 +35,6 @@ namespace Java.Lang
 		public unsafe string Name () => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
 		public unsafe int Ordinal () => _members.InstanceMethods.InvokeNonvirtualInt32Method ("ordinal.()I", this, null);
-
-		public unsafe int CompareTo (Object o)
-		{
-			var args = stackalloc JniArgumentValue [1];
-			args [0] = new JniArgumentValue (o == null ? IntPtr.Zero : o.Handle);
-			return _members.InstanceMethods.InvokeNonvirtualInt32Method ("compareTo.(Ljava/lang/Enum;)I", this, args);
-		}
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -78,7 +71,6 @@ namespace Java.Lang
 	public class Exception : Throwable { public Exception (string message) : base (message) { } }
 	public class RuntimeException : Exception { public RuntimeException (string message) : base (message) { } }
 	public class IllegalArgumentException : RuntimeException { public IllegalArgumentException (string message) : base (message) { } }
-	public class IllegalStateException : RuntimeException { public IllegalStateException (string message) : base (message) { } }
 	public class NullPointerException : RuntimeException { public NullPointerException (string message) : base (message) { } }
 	public class Error : Throwable { public Error (string message) : base (message) { } }
 	public class NoSuchMethodError : Error { public NoSuchMethodError (string message) : base (message) { } }

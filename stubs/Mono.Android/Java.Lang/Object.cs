@@ -106,13 +106,8 @@ namespace Java.Lang
 					Jvm.DeleteRef (handle);
 				return obj.Peer;
 			}
-			var wrapper = WrapperType (obj, type);
-			try {
-				return (IJavaObject) Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions;
+			return (IJavaObject) Activator.CreateInstance (WrapperType (obj, type), flags, null, new object [] { handle, transfer }, null);
 		}
 
 		/// The managed type Android would wrap the object with: the nearest bound class of its

@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using Android.Runtime;
 
 namespace JavaHost
@@ -70,14 +69,6 @@ namespace JavaHost
 			return false;
 		}
 
-		public bool Extends (string name)
-		{
-			for (var c = this; c != null; c = c.Super)
-				if (c.Name == name)
-					return true;
-			return false;
-		}
-
 		public override string ToString () => Name;
 	}
 
@@ -134,8 +125,6 @@ namespace JavaHost
 			lock (gate)
 				refs.Remove (handle);
 		}
-
-		public static int LiveReferences { get { lock (gate) return refs.Count; } }
 
 		// ---- classes ----------------------------------------------------------------------
 
@@ -420,10 +409,7 @@ namespace JavaHost
 			}
 			object r;
 			try {
-				r = d.DynamicInvoke (margs);
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
+				r = d.Method.Invoke (d.Target, BindingFlags.DoNotWrapExceptions, null, margs, null);
 			} finally {
 				foreach (var h in locals)
 					DeleteRef (h);
@@ -443,31 +429,25 @@ namespace JavaHost
 			var (ps, _) = ParseSignature (sig);
 			var result = new object [ps.Length];
 			for (int i = 0; i < ps.Length; i++)
-				result [i] = FromUnion (ps [i], args [i].z, args [i].b, args [i].c, args [i].s, args [i].i, args [i].j, args [i].f, args [i].d, args [i].l);
+				result [i] = FromUnion (ps [i], args [i]);
 			return result;
 		}
 
-		public static unsafe object[] ReadArgs (string sig, JValue* args)
-		{
-			var (ps, _) = ParseSignature (sig);
-			var result = new object [ps.Length];
-			for (int i = 0; i < ps.Length; i++)
-				result [i] = FromUnion (ps [i], args [i].z, args [i].b, args [i].c, args [i].s, args [i].i, args [i].j, args [i].f, args [i].d, args [i].l);
-			return result;
-		}
+		/// JValue is the same 8-byte union as JniArgumentValue.
+		public static unsafe object[] ReadArgs (string sig, JValue* args) => ReadArgs (sig, (Java.Interop.JniArgumentValue*) args);
 
-		static object FromUnion (string d, bool z, sbyte b, char c, short s, int i, long j, float f, double dd, IntPtr l)
+		static object FromUnion (string d, Java.Interop.JniArgumentValue v)
 		{
 			switch (d [0]) {
-				case 'Z': return z;
-				case 'B': return b;
-				case 'C': return c;
-				case 'S': return s;
-				case 'I': return i;
-				case 'J': return j;
-				case 'F': return f;
-				case 'D': return dd;
-				default: return Resolve (l);
+				case 'Z': return v.z;
+				case 'B': return v.b;
+				case 'C': return v.c;
+				case 'S': return v.s;
+				case 'I': return v.i;
+				case 'J': return v.j;
+				case 'F': return v.f;
+				case 'D': return v.d;
+				default: return Resolve (v.l);
 			}
 		}
 	}

@@ -2,7 +2,7 @@
 // plain behaviour come from the binding's own metadata (its [Register] attributes), generically:
 // - a class's superclass and interfaces are those of its binding type;
 // - an enum's constants are the binding's [Register] static fields in their order, with values,
-//   valueOf (java/lang/Enum gives name, ordinal, toString, equals, hashCode, compareTo);
+//   valueOf (java/lang/Enum gives name, ordinal, toString, equals, hashCode);
 // - a constructor stores its arguments under the binding constructor's parameter names, and
 //   getX/isX/hasX/x() and setX read and write them (a plain data class);
 // - an instance field is stored and read back; a static field the binding declares as a constant

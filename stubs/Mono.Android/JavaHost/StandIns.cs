@@ -31,9 +31,7 @@ namespace JavaHost
 				.Method ("ordinal.()I", (s, a) => s.Fields ["ordinal"])
 				.Method ("toString.()Ljava/lang/String;", (s, a) => s.Fields ["name"])
 				.Method ("equals.(Ljava/lang/Object;)Z", (s, a) => a [0] == s)
-				.Method ("hashCode.()I", (s, a) => s.Id)
-				.Method ("compareTo.(Ljava/lang/Enum;)I", (s, a) => CompareEnums (s, (JObject) a [0]))
-				.Method ("compareTo.(Ljava/lang/Object;)I", (s, a) => CompareEnums (s, (JObject) a [0])));
+				.Method ("hashCode.()I", (s, a) => s.Id));
 			foreach (var boxed in new [] { "java/lang/Integer", "java/lang/Long", "java/lang/Boolean" })
 				Jvm.Define (boxed, c => c
 					.Method ("<init>.(" + Descriptor (boxed) + ")V", (s, a) => s.Value = a [0])
@@ -88,15 +86,6 @@ namespace JavaHost
 		static string Descriptor (string boxed) => boxed == "java/lang/Integer" ? "I" : boxed == "java/lang/Long" ? "J" : "Z";
 
 		public static JObject Box (string cls, object value) => new JObject (Jvm.FindClass (cls), value);
-
-		static int CompareEnums (JObject a, JObject b)
-		{
-			if (b == null)
-				throw new Java.Lang.NullPointerException ("compareTo(null)");
-			if (a.Class != b.Class)
-				throw new InvalidCastException (b.Class.DottedName + " cannot be cast to " + a.Class.DottedName);
-			return (int) a.Fields ["ordinal"] - (int) b.Fields ["ordinal"];
-		}
 
 		public static int JavaHash (string s)
 		{
